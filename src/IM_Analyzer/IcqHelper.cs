@@ -26,5 +26,15 @@ namespace IM_Analyzer {
 
         static MatchEvaluator transformImageToHtmlFormat = new MatchEvaluator(TransformImageToHtmlFormat);
         static Func<String, String> transformTextToHtmlFormat = TransferText;
+
+        static String TransformImageToHtmlFormat(Match match) {
+            return String.Format("{0}<img src=\"{1}\" width=\"{2}\" height=\"{3}\" alt=\"{4}\" title=\"{5}\">{6}",
+                match.Groups[1].Value, match.Groups[2].Value, match.Groups[3].Value, match.Groups[4].Value,
+                match.Groups[5].Value, match.Groups[6].Value, match.Groups[8].Value);
+        }
+
+        static String TransferText(String text) {
+            return System.Net.WebUtility.HtmlEncode(text);
+        }
     }
 }
