@@ -34,4 +34,15 @@ public class IM_AnalyzerTests
 
         Assert.Equal("look <img src=\"a.png\" width=\"16\" height=\"9\" alt=\"smile\" title=\"Smile\"> here", html);
     }
+
+    [Fact]
+    public void IcqFileSentLineGivesLinkAndName()
+    {
+        Regex regex = (Regex)typeof(IcqHelper).GetField("receiveFileRegex2", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+        Match match = regex.Match("<b>File sent:</b> to Bob <a href=\"http://files.example/r1\">report.doc</a>");
+
+        Assert.Equal("http://files.example/r1", match.Groups[1].Value);
+        Assert.Equal("report.doc", match.Groups[2].Value);
+    }
 }

@@ -7,11 +7,7 @@ namespace IM_Analyzer {
         private const String fileTransferPath = "path";
         public const String TextColumnName = "subject";
 
-        /// <summary>
-        /// ExplicitCapture makes the unnamed groups in these patterns non-capturing, so only named
-        /// groups are captured.
-        /// </summary>
-        static RegexOptions regexOptions = RegexOptions.Multiline | RegexOptions.ExplicitCapture;
+        static RegexOptions regexOptions = RegexOptions.Multiline;
         /// <summary>
         /// Greedy groups make the first group take text up to the second-to-last tag on a line.
         /// </summary>
