@@ -21,7 +21,7 @@ namespace IM_Analyzer {
         static Regex receiveFileRegex2 = new Regex(@"^.*<b>File sent:<\/b>[^<]+<a\shref=\""([A-Za-z]+://[^\""]+)\"">(.+)<\/a>.*$", regexOptions);
 
         static MatchEvaluator transformImageToHtmlFormat = new MatchEvaluator(TransformImageToHtmlFormat);
-        static Func<String, String> transformTextToHtmlFormat = TransferText;
+        static Func<String, String> transformTextToHtmlFormat = TransformTextToHtmlFormat;
 
         static String TransformImageToHtmlFormat(Match match) {
             return String.Format("{0}<img src=\"{1}\" width=\"{2}\" height=\"{3}\" alt=\"{4}\" title=\"{5}\">{6}",
@@ -29,7 +29,7 @@ namespace IM_Analyzer {
                 match.Groups[5].Value, match.Groups[6].Value, match.Groups[8].Value);
         }
 
-        static String TransferText(String text) {
+        static String TransformTextToHtmlFormat(String text) {
             return System.Net.WebUtility.HtmlEncode(text);
         }
     }
